@@ -71,7 +71,9 @@ namespace BAPC_MSP_Pruhyb
         private void FormHelp_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Without cancelling, closing would dispose the form, and showing it again would throw
-            // ObjectDisposedException.
+            // ObjectDisposedException. Only the user's close is cancelled, so an application exit or
+            // Windows shutdown is not vetoed.
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true; // zakáže akci "exit"
             Hide(); // ukrytí okna
         }

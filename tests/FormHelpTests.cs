@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -79,7 +80,7 @@ namespace BAPC_MSP_Pruhyb.Tests
         }
 
         [Fact]
-        public void CloseOnlyHidesSoTheSameWindowShowsAgain()
+        public void UserCloseOnlyHidesButApplicationExitIsNotVetoed()
         {
             using (var frm = new FormHelp())
             {
@@ -90,6 +91,10 @@ namespace BAPC_MSP_Pruhyb.Tests
 
                 frm.Show(); // would throw ObjectDisposedException had the close disposed the form
                 Assert.True(frm.Visible);
+
+                var exit = new CancelEventArgs();
+                Application.Exit(exit); // an application exit is not vetoed
+                Assert.False(exit.Cancel);
             }
         }
     }
