@@ -60,7 +60,7 @@ namespace BAPC_MSP_Pruhyb
         /// <summary>
         /// Also runs on Esc, because this button is the form's CancelButton.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnExitFormHelp_Click(object sender, EventArgs e)
         {
             Hide(); // ukrytí okna
             var frm = new FormHelp();
@@ -156,7 +156,7 @@ namespace BAPC_MSP_Pruhyb
             this.btnExitFormHelp.Text = "Návrat do menu";
             this.toolTipBackToMenu.SetToolTip(this.btnExitFormHelp, "Kliknutím zavřete okno nápovědy a vrátíte se zpět do hlavní nabídky");
             this.btnExitFormHelp.UseVisualStyleBackColor = false;
-            this.btnExitFormHelp.Click += new EventHandler(this.button1_Click);
+            this.btnExitFormHelp.Click += new EventHandler(this.btnExitFormHelp_Click);
             // 
             // label6
             // 
